@@ -2,13 +2,39 @@ using System;
 using System.Text;
 using System.IO;
 using System.Windows.Forms;
+using System.Xml;
 
 namespace PairsGeneratorFree
 {
     internal class SupportedXMLFile : ISupportedFile
     {
+        /// <summary>
+        /// Writes a Table element holding the column names in order, then one Row per row with one
+        /// Cell per column. FileMode.Create overwrites an existing file.
+        /// </summary>
         public void Save(string fileName, SupportedFileTable table)
         {
+            FileStream stream = File.Open(fileName, FileMode.Create, FileAccess.Write);
+            XmlWriterSettings settings = new XmlWriterSettings();
+            settings.Encoding = Encoding.UTF8;
+            settings.Indent = true;
+            XmlWriter writer = XmlWriter.Create(stream, settings);
+
+            writer.WriteStartElement("Table");
+            for (int col = 0; col < table.ColumnCount; col++)
+                writer.WriteElementString("Column", table.GetColumnName(col));
+            for (int row = 0; row < table.RowCount; row++)
+            {
+                writer.WriteStartElement("Row");
+                for (int col = 0; col < table.ColumnCount; col++)
+                    writer.WriteElementString("Cell", table[row, col]);
+                writer.WriteEndElement();
+            }
+            writer.WriteEndElement();
+
+            // The writer closes first so its buffered text is flushed.
+            writer.Close();
+            stream.Close();
         }
 
         /// <summary>
