@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -53,14 +55,77 @@ namespace PairsGeneratorFree.Tests
             return form;
         }
 
+        /// <summary>
+        /// Adds a column as Add column does, naming it in the dialog that it opens.
+        /// </summary>
+        public static void AddColumn(MainForm form, string name)
+        {
+            Answer<ColumnNameForm>(dialog =>
+            {
+                Find<TextBox>(dialog, "fieldColumnName").Text = name;
+                Find<Button>(dialog, "buttonOK").PerformClick();
+            });
+            Item(form, "toolStrip", "buttonAddColumn").PerformClick();
+        }
+
+        /// <summary>
+        /// Adds one column per array, named by its first entry, and types the rest below it.
+        /// </summary>
+        public static DataGridView Fill(MainForm form, params string[][] columns)
+        {
+            DataGridView grid = Find<DataGridView>(form, "fieldData");
+            foreach (string[] column in columns)
+            {
+                AddColumn(form, column[0]);
+                for (int row = 1; row < column.Length; row++)
+                    Type(grid, row - 1, grid.Columns.Count - 1, column[row]);
+            }
+            return grid;
+        }
+
+        /// <summary>
+        /// Types a cell's text in its editing box and leaves the cell, as Enter does.
+        /// </summary>
+        public static void Type(DataGridView grid, int row, int column, string text)
+        {
+            grid.CurrentCell = grid.Rows[row].Cells[column];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = text;
+            grid.EndEdit();
+        }
+
+        public static string[] Column(DataGridView grid, int column)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Select(row => (string)row.Cells[column].Value).ToArray();
+        }
+
+        public static string TempFile(string extension)
+        {
+            return Path.Combine(Path.GetTempPath(), Guid.NewGuid() + extension);
+        }
+
         public static T Find<T>(Control parent, string name) where T : Control
         {
             return (T)parent.Controls.Find(name, true).Single();
         }
 
+        /// <summary>
+        /// An item of a tool strip or menu strip, searched through the drop-down menus too.
+        /// </summary>
         public static ToolStripItem Item(Form form, string strip, string name)
         {
-            return Find<ToolStrip>(form, strip).Items.Find(name, true).Single();
+            return Items(Find<ToolStrip>(form, strip).Items).Single(item => item.Name == name);
+        }
+
+        private static IEnumerable<ToolStripItem> Items(ToolStripItemCollection items)
+        {
+            foreach (ToolStripItem item in items)
+            {
+                yield return item;
+                if (item is ToolStripMenuItem)
+                    foreach (ToolStripItem child in Items(((ToolStripMenuItem)item).DropDownItems))
+                        yield return child;
+            }
         }
     }
 }
