@@ -10,15 +10,14 @@ namespace PairsGeneratorFree
     {
         /// <summary>
         /// Writes a Table element holding the column names in order, then one Row per row with one
-        /// Cell per column. FileMode.Create overwrites an existing file.
+        /// Cell per column. An existing file is overwritten.
         /// </summary>
         public void Save(string fileName, SupportedFileTable table)
         {
-            FileStream stream = File.Open(fileName, FileMode.Create, FileAccess.Write);
             XmlWriterSettings settings = new XmlWriterSettings();
             settings.Encoding = Encoding.UTF8;
             settings.Indent = true;
-            XmlWriter writer = XmlWriter.Create(stream, settings);
+            XmlWriter writer = XmlWriter.Create(fileName, settings);
 
             writer.WriteStartElement("Table");
             for (int col = 0; col < table.ColumnCount; col++)
@@ -32,9 +31,7 @@ namespace PairsGeneratorFree
             }
             writer.WriteEndElement();
 
-            // The writer closes first so its buffered text is flushed.
             writer.Close();
-            stream.Close();
         }
 
         /// <summary>
