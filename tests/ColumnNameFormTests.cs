@@ -63,11 +63,7 @@ namespace PairsGeneratorFree.Tests
             {
                 DataGridView grid = Forms.Fill(form, new[] { "Browser", "Chrome" }, new[] { "OS" });
                 form.SaveFile(Forms.TempFile(".csv"));
-                Forms.Answer<ColumnNameForm>(dialog =>
-                {
-                    Forms.Find<TextBox>(dialog, "fieldColumnName").Text = "Web browser";
-                    Forms.Find<Button>(dialog, "buttonOK").PerformClick();
-                });
+                Forms.AnswerColumnName("Web browser");
 
                 grid.Columns[0].Selected = true;
                 Forms.Item(form, "menuStrip", "menuEditColumnName").PerformClick();

@@ -60,12 +60,20 @@ namespace PairsGeneratorFree.Tests
         /// </summary>
         public static void AddColumn(MainForm form, string name)
         {
+            AnswerColumnName(name);
+            Item(form, "toolStrip", "buttonAddColumn").PerformClick();
+        }
+
+        /// <summary>
+        /// Answers the next column name dialog by typing the name and pressing OK.
+        /// </summary>
+        public static void AnswerColumnName(string name)
+        {
             Answer<ColumnNameForm>(dialog =>
             {
                 Find<TextBox>(dialog, "fieldColumnName").Text = name;
                 Find<Button>(dialog, "buttonOK").PerformClick();
             });
-            Item(form, "toolStrip", "buttonAddColumn").PerformClick();
         }
 
         /// <summary>
