@@ -72,6 +72,8 @@ namespace PairsGeneratorFree
             SetFile(defaultFileName, true);
             this.fieldData.Rows.Clear();
             this.fieldData.Columns.Clear();
+            // Mono's Columns.Clear raises no ColumnRemoved, so its rule is applied here.
+            fieldData_ColumnRemoved(this.fieldData, null);
             this.columnCounter = 0;
         }
 
@@ -114,6 +116,8 @@ namespace PairsGeneratorFree
                 "First row", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes);
             this.fieldData.Rows.Clear();
             this.fieldData.Columns.Clear();
+            // Mono's Columns.Clear raises no ColumnRemoved, so its rule is applied here.
+            fieldData_ColumnRemoved(this.fieldData, null);
             for (int i = 0; i < Table.ColumnCount; i++)
             {
                 this.fieldData.Columns.Add(CreateColumn(Table.GetColumnName(i)));

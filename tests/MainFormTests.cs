@@ -75,6 +75,8 @@ namespace PairsGeneratorFree.Tests
                 Assert.Empty(grid.Rows);
                 Assert.Equal("Default", Forms.Item(form, "statusStrip", "fieldFileName").Text);
                 Assert.Equal("New file", Forms.Item(form, "statusStrip", "fieldFileSaved").Text);
+                Assert.False(Forms.Item(form, "menuStrip", "menuGenerate").Enabled);
+                Assert.False(Forms.Item(form, "toolStrip", "buttonGenerate").Enabled);
             }
         }
 
