@@ -42,9 +42,14 @@ namespace PairsGeneratorFree
             return false;            
         }
 
+        /// <summary>
+        /// Built from the fields that Equals compares, and combined with XOR so that the order of
+        /// the two variables does not change it.
+        /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return (this.Var1.GetHashCode() * 31 + this.Val1.GetHashCode()) ^
+                (this.Var2.GetHashCode() * 31 + this.Val2.GetHashCode());
         }
     }
 }

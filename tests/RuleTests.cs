@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Xunit;
 
 namespace PairsGeneratorFree.Tests
@@ -36,6 +37,7 @@ namespace PairsGeneratorFree.Tests
             Assert.False(pair.Equals(new Pair("Browser", "Chrome", "OS", "Windows")));
             Assert.False(pair.Equals(new Pair("Browser", "Chrome", "Lang", "Linux")));
             Assert.False(pair.Equals("Browser"));
+            Assert.Single(new HashSet<Pair> { pair, new Pair("OS", "Linux", "Browser", "Chrome") });
         }
     }
 }
