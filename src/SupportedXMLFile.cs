@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Text;
 using System.IO;
 using System.Windows.Forms;
@@ -35,22 +36,22 @@ namespace PairsGeneratorFree
         }
 
         /// <summary>
-        /// Reads tab-separated lines; when the first row holds no titles, the column count comes
+        /// Reads what Save writes: the Column elements make the first line and each Row's Cell
+        /// elements one line more; when the first row holds no titles, the column count comes
         /// from that first line.
         /// </summary>
         public SupportedFileTable Open(string fileName, bool FirstRowContainsTitles)
         {
             SupportedFileTable result = new SupportedFileTable();
 
-            FileStream fi = File.Open(fileName, FileMode.Open, FileAccess.Read);
-            // Encoding.Default is the system ANSI code page; a byte order mark, if present,
-            // overrides it.
-            StreamReader sr = new StreamReader(fi, Encoding.Default, true);
+            XmlDocument document = new XmlDocument();
+            // Keeps a value made only of spaces, as Save wrote it.
+            document.PreserveWhitespace = true;
+            document.Load(fileName);
 
-            while (!sr.EndOfStream)
+            foreach (XmlNode line in document.SelectNodes("/Table | /Table/Row"))
             {
-                string line = sr.ReadLine();
-                string[] mString = line.Split('\t');
+                string[] mString = line.SelectNodes("Column | Cell").Cast<XmlNode>().Select(node => node.InnerText).ToArray();
 
                 if (result.ColumnCount == 0)
                 {
@@ -72,8 +73,6 @@ namespace PairsGeneratorFree
                     result.AddRow(mString);
                 }
             }
-            sr.Close();
-            fi.Close();
 
             return result;
         }

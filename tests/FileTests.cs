@@ -5,7 +5,7 @@ namespace PairsGeneratorFree.Tests
     public class FileTests
     {
         [Fact]
-        public void CsvAndTxtReadBackWhatSaveWroteWithAndWithoutTitles()
+        public void CsvTxtAndXmlReadBackWhatSaveWroteWithAndWithoutTitles()
         {
             SupportedFileTable table = new SupportedFileTable();
             table.AddColumn("Browser");
@@ -13,7 +13,7 @@ namespace PairsGeneratorFree.Tests
             table.AddRow(new[] { "Chrome", "Linux" });
             table.AddRow(new[] { "Firefox", "Windows" });
 
-            foreach (ISupportedFile file in new ISupportedFile[] { new SupportedCSVFile(';'), new SupportedTXTFile() })
+            foreach (ISupportedFile file in new ISupportedFile[] { new SupportedCSVFile(';'), new SupportedTXTFile(), new SupportedXMLFile() })
             {
                 string fileName = Forms.TempFile(".table");
                 file.Save(fileName, table);
