@@ -54,6 +54,8 @@ namespace PairsGeneratorFree
         {
             all.Clear();
             optimal.Clear();
+            allPairsInTestCases.Clear();
+            uniquePairs.Clear();
             foreach (Variable variable in Variables)
             {
                 all.AddColumn(variable.Name);
@@ -67,6 +69,8 @@ namespace PairsGeneratorFree
 
             all.Clear();
             optimal.Clear();
+            allPairsInTestCases.Clear();
+            uniquePairs.Clear();
             int counter = 0;
             foreach (Variable variable in Variables)
             {
@@ -345,7 +349,9 @@ namespace PairsGeneratorFree
             int uniquePairsMax = allPairsInTestCases[0].Pairs.Count;
             for (int i = uniquePairsMax; i >= 0; i--)
             {
-                if (uniquePairs.Count == 0)
+                // With a single variable there are no pairs, so the pass for 0 still runs once
+                // and lists each value.
+                if (uniquePairs.Count == 0 && optimal.RowCount > 0)
                 {
                     //Все попарные тестовые случаи протестированны
                     return;
@@ -366,7 +372,9 @@ namespace PairsGeneratorFree
             int uniquePairsMax = allPairsInTestCases[0].Pairs.Count;
             for (int i = uniquePairsMax; i >= 0; i--)
             {
-                if (uniquePairs.Count == 0)
+                // With a single variable there are no pairs, so the pass for 0 still runs once
+                // and lists each value.
+                if (uniquePairs.Count == 0 && optimal.RowCount > 0)
                 {
                     //Все попарные тестовые случаи протестированны
                     return;
@@ -395,13 +403,13 @@ namespace PairsGeneratorFree
         }
         /// <summary>
         /// Range for GenerateOptimalAsync progress: one step per pass, starting from the per-row
-        /// pair count.
+        /// pair count; a single variable has no pairs and takes one pass.
         /// </summary>
         public int CountGenerateOptimalAsync
         {
             get
             {
-                return allPairsInTestCases[0].Pairs.Count;
+                return Math.Max(allPairsInTestCases[0].Pairs.Count, 1);
             }
         }
         #endregion

@@ -13,6 +13,11 @@ namespace PairsGeneratorFree.Tests
                 .Select(row => row.Cells.Cast<DataGridViewCell>().Select(cell => (string)cell.Value).ToArray()).ToArray();
         }
 
+        private static IEnumerable<string[]> Rows(SupportedFileTable table)
+        {
+            return Enumerable.Range(0, table.RowCount).Select(table.GetRow);
+        }
+
         private static IEnumerable<string> PairsOf(string[] row)
         {
             for (int first = 0; first < row.Length - 1; first++)
@@ -79,6 +84,14 @@ namespace PairsGeneratorFree.Tests
 
                 Assert.Equal("Items count: 12", count.Text);
             }
+
+            Variable lang = new Variable("D");
+            lang.Values.AddRange(new[] { "d1", "d2" });
+            testCases.Variables.Add(lang);
+            testCases.Generate();
+            Assert.Equal(24, testCases.All.RowCount);
+            Assert.InRange(testCases.Optimal.RowCount, 6, 23);
+            Assert.Empty(Rows(testCases.All).SelectMany(PairsOf).Except(Rows(testCases.Optimal).SelectMany(PairsOf)));
         }
     }
 }
