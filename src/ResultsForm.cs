@@ -93,8 +93,8 @@ namespace PairsGeneratorFree
         {
             ISupportedFile f = null;
             // Takes the format from the dialog's file name rather than the fileName argument; any
-            // extension but .csv or .txt saves nothing, without notice.
-            switch (Path.GetExtension(saveFileDialog.FileName))
+            // extension but .csv or .txt, in any letter case, saves nothing, without notice.
+            switch (Path.GetExtension(saveFileDialog.FileName).ToLowerInvariant())
             {
                 case ".csv":
                     f = new SupportedCSVFile(';');

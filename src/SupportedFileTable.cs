@@ -75,10 +75,12 @@ namespace PairsGeneratorFree
 
         /// <summary>
         /// The row is copied into a new list, so later changes to the array do not affect the
-        /// table. Its length is not checked against the column count.
+        /// table. A row longer than the column count adds generated columns for its extra cells.
         /// </summary>
         public void AddRow(String[] values)
         {
+            while (this.columns.Count < values.Length)
+                AddColumn("Column " + this.columns.Count);
             this.rows.Add(new List<String>(values));
         }
 
