@@ -91,10 +91,9 @@ namespace PairsGeneratorFree
 
         public void OpenFile(string fileName)
         {
-            // Only .csv and .txt set a reader. Any other extension leaves supportedFile as it was,
-            // which can be null on the first open.
+            // Only .csv and .txt, in any letter case, set a reader; any other extension is refused.
             string Ext = System.IO.Path.GetExtension(openFileDialog.FileName);
-            switch (Ext)
+            switch (Ext.ToLowerInvariant())
             {
                 case ".csv":
                     {
@@ -106,6 +105,12 @@ namespace PairsGeneratorFree
                     {
                         this.supportedFile = new SupportedTXTFile();
                         break;
+                    }
+                default:
+                    {
+                        MessageBox.Show("Files of type \"" + Ext + "\" are not supported.", "Unsupported file",
+                            MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
                     }
             }
             SupportedFileTable Table;
@@ -162,7 +167,7 @@ namespace PairsGeneratorFree
         public void SaveFile(String fileName)
         {
             string Ext = System.IO.Path.GetExtension(fileName);
-            switch (Ext)
+            switch (Ext.ToLowerInvariant())
             {
                 case ".csv":
                     {
@@ -178,6 +183,12 @@ namespace PairsGeneratorFree
                     {
                         this.supportedFile = new SupportedXMLFile();
                         break;
+                    }
+                default:
+                    {
+                        MessageBox.Show("Files of type \"" + Ext + "\" are not supported.", "Unsupported file",
+                            MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
                     }
             }
             this.supportedFile.Save(fileName, DataGridViewToSupportedFileTable());
@@ -195,8 +206,8 @@ namespace PairsGeneratorFree
         }
 
         /// <summary>
-        /// Returns false only when the user cancels the save prompt. Yes returns true even if the
-        /// Save As dialog was then dismissed.
+        /// Returns false when the user cancels the save prompt, or answers Yes and the file is still
+        /// not saved, as when the Save As dialog is dismissed.
         /// </summary>
         public bool IsOK()
         {
@@ -218,7 +229,7 @@ namespace PairsGeneratorFree
                                 SaveAsFile();
                             else
                                 SaveFile(fileName);
-                            Result = true;
+                            Result = this.FileSaved;
                             break;
                         }
                     case DialogResult.No:

@@ -17,15 +17,17 @@ namespace PairsGeneratorFree.Tests
     static class Forms
     {
         /// <summary>
-        /// Answers the next dialog of type T once it is open; the caller then opens it.
+        /// Answers the next dialog of type T once it is open; the caller then opens it. Mono's own
+        /// dialogs, whose classes are not public, are told apart by their class name.
         /// </summary>
-        public static void Answer<T>(Action<T> answer) where T : Form
+        public static void Answer<T>(Action<T> answer, string className = null) where T : Form
         {
             Timer timer = new Timer();
             timer.Interval = 50;
             timer.Tick += (sender, e) =>
             {
-                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(form => form.Visible);
+                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(form => form.Visible &&
+                    (className == null || form.GetType().Name == className));
                 if (dialog != null)
                 {
                     timer.Dispose();
@@ -74,6 +76,33 @@ namespace PairsGeneratorFree.Tests
                 Find<TextBox>(dialog, "fieldColumnName").Text = name;
                 Find<Button>(dialog, "buttonOK").PerformClick();
             });
+        }
+
+        /// <summary>
+        /// Answers the next message box by pressing the button with the given text.
+        /// </summary>
+        public static void AnswerMessage(string button)
+        {
+            Answer<Form>(box => box.Controls.OfType<Button>().Single(b => b.Text == button).PerformClick(), "MessageBoxForm");
+        }
+
+        /// <summary>
+        /// Answers the next Open or Save As dialog by typing the path and pressing the button with
+        /// the given text, or closes it when path is null.
+        /// </summary>
+        public static void AnswerFileDialog(string path, string button = null)
+        {
+            Answer<Form>(dialog =>
+            {
+                if (path == null)
+                {
+                    dialog.Close();
+                    return;
+                }
+                dialog.Controls.OfType<ComboBox>().Single(box => box.GetType() == typeof(ComboBox) &&
+                    box.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                dialog.Controls.OfType<Button>().Single(b => b.Text == button).PerformClick();
+            }, "DialogForm");
         }
 
         /// <summary>

@@ -95,6 +95,51 @@ namespace PairsGeneratorFree.Tests
 
                 Assert.Equal(txt, form.FileName);
                 Assert.Equal("File is saved", Forms.Item(form, "statusStrip", "fieldFileSaved").Text);
+
+                string upper = Forms.TempFile(".CSV"), unlisted = Forms.TempFile(".dat");
+                form.SaveFile(upper);
+                Assert.Equal(new[] { "Browser;OS", "Chrome;Linux", "Firefox;Windows" }, File.ReadAllLines(upper));
+                Forms.AnswerMessage("OK");
+                form.SaveFile(unlisted);
+                Assert.False(File.Exists(unlisted));
+                Assert.Equal(upper, form.FileName);
+            }
+        }
+
+        [Fact]
+        public void OpenReadsTheChosenFileWhateverTheCaseOfItsExtension()
+        {
+            using (MainForm form = Forms.Start())
+            {
+                string csv = Forms.TempFile(".CSV");
+                File.WriteAllLines(csv, new[] { "Browser;OS", "Chrome;Linux", "Firefox;" });
+                Forms.AnswerFileDialog(csv, "Open");
+                Forms.AnswerMessage("Yes");
+
+                Forms.Item(form, "menuStrip", "menuOpen").PerformClick();
+
+                DataGridView grid = Forms.Find<DataGridView>(form, "fieldData");
+                Assert.Equal(new[] { "Browser", "OS" }, grid.Columns.Cast<DataGridViewColumn>().Select(column => column.HeaderText));
+                Assert.Equal(new[] { "Chrome", "Firefox", null }, Forms.Column(grid, 0));
+                Assert.Equal(new[] { "Linux", "", null }, Forms.Column(grid, 1));
+                Assert.Equal(csv, form.FileName);
+                Assert.Equal("File is saved", Forms.Item(form, "statusStrip", "fieldFileSaved").Text);
+            }
+        }
+
+        [Fact]
+        public void NewKeepsTheTableWhenItsSaveIsCancelled()
+        {
+            using (MainForm form = Forms.Start())
+            {
+                DataGridView grid = Forms.Fill(form, new[] { "Browser", "Chrome" });
+                Forms.AnswerMessage("Yes");
+                Forms.AnswerFileDialog(null);
+
+                Forms.Item(form, "menuStrip", "menuNew").PerformClick();
+
+                Assert.Equal("Browser", grid.Columns.Cast<DataGridViewColumn>().Single().HeaderText);
+                Assert.False(form.FileSaved);
             }
         }
 
