@@ -85,9 +85,9 @@ namespace PairsGeneratorFree.Tests
                 Assert.Equal("Items count: 12", count.Text);
             }
 
-            Variable lang = new Variable("D");
-            lang.Values.AddRange(new[] { "d1", "d2" });
-            testCases.Variables.Add(lang);
+            Variable fourth = new Variable("D");
+            fourth.Values.AddRange(new[] { "d1", "d2" });
+            testCases.Variables.Add(fourth);
             testCases.Generate();
             Assert.Equal(24, testCases.All.RowCount);
             Assert.InRange(testCases.Optimal.RowCount, 6, 23);
