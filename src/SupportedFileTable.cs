@@ -4,8 +4,8 @@ using System.Collections.Generic;
 namespace PairsGeneratorFree
 {
     /// <summary>
-    /// A column-major list of string rows. Every row keeps exactly as many cells as there are
-    /// columns; AddColumn and RemovCol keep this true.
+    /// A list of string rows under named columns. Every row keeps exactly as many cells as
+    /// there are columns; AddColumn and RemoveColumn keep this true.
     /// </summary>
     public class SupportedFileTable
     {
@@ -38,7 +38,7 @@ namespace PairsGeneratorFree
                 row.Add(String.Empty);
         }
 
-        public void RemovCol(int index)
+        public void RemoveColumn(int index)
         {
             this.columns.RemoveAt(index);
             for (int i = 0; i < this.rows.Count; i++)
@@ -108,8 +108,8 @@ namespace PairsGeneratorFree
         public void ClearEmptyColumn()
         {
             bool Empty;
-            // Goes from the last column down, so RemovCol does not shift the indexes still to be
-            // checked.
+            // Goes from the last column down, so RemoveColumn does not shift the indexes still to
+            // be checked.
             for (int i = this.columns.Count - 1; i >= 0; i--)
             {
                 Empty = true;
@@ -122,7 +122,7 @@ namespace PairsGeneratorFree
                     }
                 }
                 if (Empty)
-                    RemovCol(i);
+                    RemoveColumn(i);
             }
         }
 

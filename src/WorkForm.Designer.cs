@@ -12,7 +12,7 @@ namespace PairsGeneratorFree
         /// </summary>
         private System.ComponentModel.BackgroundWorker worker;
         private System.Windows.Forms.Panel panel1;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button buttonAbort;
         private System.Windows.Forms.Label labelInfo;
         private System.Windows.Forms.ProgressBar workProgress;
 
@@ -40,7 +40,7 @@ namespace PairsGeneratorFree
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(WorkForm));
             this.worker = new System.ComponentModel.BackgroundWorker();
             this.panel1 = new System.Windows.Forms.Panel();
-            this.button1 = new System.Windows.Forms.Button();
+            this.buttonAbort = new System.Windows.Forms.Button();
             this.labelInfo = new System.Windows.Forms.Label();
             this.workProgress = new System.Windows.Forms.ProgressBar();
             this.panel1.SuspendLayout();
@@ -56,7 +56,7 @@ namespace PairsGeneratorFree
             // panel1
             // 
             this.panel1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.panel1.Controls.Add(this.button1);
+            this.panel1.Controls.Add(this.buttonAbort);
             this.panel1.Controls.Add(this.labelInfo);
             this.panel1.Controls.Add(this.workProgress);
             this.panel1.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -65,16 +65,16 @@ namespace PairsGeneratorFree
             this.panel1.Size = new System.Drawing.Size(266, 83);
             this.panel1.TabIndex = 0;
             // 
-            // button1
+            // buttonAbort
             // 
-            this.button1.DialogResult = System.Windows.Forms.DialogResult.Abort;
-            this.button1.Location = new System.Drawing.Point(178, 47);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(75, 23);
-            this.button1.TabIndex = 4;
-            this.button1.Text = "Abort";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.buttonAbort.DialogResult = System.Windows.Forms.DialogResult.Abort;
+            this.buttonAbort.Location = new System.Drawing.Point(178, 47);
+            this.buttonAbort.Name = "buttonAbort";
+            this.buttonAbort.Size = new System.Drawing.Size(75, 23);
+            this.buttonAbort.TabIndex = 4;
+            this.buttonAbort.Text = "Abort";
+            this.buttonAbort.UseVisualStyleBackColor = true;
+            this.buttonAbort.Click += new System.EventHandler(this.buttonAbort_Click);
             // 
             // labelInfo
             // 

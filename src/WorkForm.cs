@@ -106,7 +106,7 @@ namespace PairsGeneratorFree
         /// <summary>
         /// The button's DialogResult of Abort also closes the dialog.
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void buttonAbort_Click(object sender, EventArgs e)
         {
             worker.CancelAsync();
         }
