@@ -381,7 +381,7 @@ namespace PairsGeneratorFree
             // Compacts the edited column upward: non-empty values keep their order and empty cells
             // sink to the bottom, so clearing a middle cell closes the gap. Example: rows "a", "",
             // "c" become "a", "c", "".
-            int CurrentCell = 0;
+            int ValueCount = 0;
             // The last row is the spare input row and is left out of the compaction.
             string[] Values = new String[this.fieldData.Rows.Count - 1];
             for (int i = 0; i < Values.Length; i++)
@@ -391,7 +391,7 @@ namespace PairsGeneratorFree
                 if (this.fieldData.Rows[i].Cells[e.ColumnIndex].Value != null &&
                     this.fieldData.Rows[i].Cells[e.ColumnIndex].Value.ToString().Length > 0)
                 {
-                    Values[CurrentCell++] = this.fieldData.Rows[i].Cells[e.ColumnIndex].Value.ToString();
+                    Values[ValueCount++] = this.fieldData.Rows[i].Cells[e.ColumnIndex].Value.ToString();
                 }
             }
 

@@ -91,21 +91,21 @@ namespace PairsGeneratorFree
 
         private void SaveFile(string fileName, DataGridView field)
         {
-            ISupportedFile f = null;
+            ISupportedFile supportedFile = null;
             // Takes the format from the dialog's file name rather than the fileName argument; any
             // extension but .csv or .txt, in any letter case, saves nothing, without notice.
             switch (Path.GetExtension(saveFileDialog.FileName).ToLowerInvariant())
             {
                 case ".csv":
-                    f = new SupportedCSVFile(';');
+                    supportedFile = new SupportedCSVFile(';');
                     break;
                 case ".txt":
-                    f = new SupportedTXTFile();
+                    supportedFile = new SupportedTXTFile();
                     break;
             }
-            if (f != null)
+            if (supportedFile != null)
             {
-                f.Save(fileName, DataGridViewToSupportedFileTable(field));
+                supportedFile.Save(fileName, DataGridViewToSupportedFileTable(field));
             }
 
         }

@@ -51,26 +51,26 @@ namespace PairsGeneratorFree
 
             foreach (XmlNode line in document.SelectNodes("/Table | /Table/Row"))
             {
-                string[] mString = line.SelectNodes("Column | Cell").Cast<XmlNode>().Select(node => node.InnerText).ToArray();
+                string[] cols = line.SelectNodes("Column | Cell").Cast<XmlNode>().Select(node => node.InnerText).ToArray();
 
                 if (result.ColumnCount == 0)
                 {
                     if (FirstRowContainsTitles)
                     {
-                        foreach (string s in mString)
+                        foreach (string col in cols)
                         {
-                            result.AddColumn(s);
+                            result.AddColumn(col);
                         }
                     }
                     else
                     {
-                        result.AddColumn(mString.Length);
-                        result.AddRow(mString);
+                        result.AddColumn(cols.Length);
+                        result.AddRow(cols);
                     }
                 }
                 else
                 {
-                    result.AddRow(mString);
+                    result.AddRow(cols);
                 }
             }
 

@@ -299,7 +299,7 @@ namespace PairsGeneratorFree
         /// </summary>
         private bool IsTheSamePoints(PairsInTestCase p)
         {
-            bool f = false;
+            bool same = false;
 
             if (p.Points.Count > 1)
             {
@@ -309,13 +309,13 @@ namespace PairsGeneratorFree
                     {
                         if (p.Points[i].Y == p.Points[j].Y)
                         {
-                            f = true;
+                            same = true;
                         }
                     }
                 }
             }
            
-            return f;
+            return same;
         }
 
         //Поставить впереди тесты взаимные к случаям когда одно возможный выбор одного параметра (тогда этот тест можно будет исключить и попарное покрытие протестировать тестом с множеством вариантов)
