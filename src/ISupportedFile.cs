@@ -1,8 +1,3 @@
-using System.Drawing.Drawing2D;
-using System.Windows.Forms;
-using System.Xml.Serialization;
-
-
 namespace PairsGeneratorFree
 {
     interface ISupportedFile

@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
 using System.Text;
-using System.IO;
-using System.Windows.Forms;
 using System.Xml;
 
 namespace PairsGeneratorFree

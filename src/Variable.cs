@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using System.Drawing.Drawing2D;
-using System.Windows.Forms;
 
 namespace PairsGeneratorFree
 {
